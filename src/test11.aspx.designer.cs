@@ -1,0 +1,4 @@
+public partial class test11
+{
+    protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+}
