@@ -7,8 +7,6 @@ public partial class ReportData : global::System.Data.DataSet {
     ///</summary>
     public partial class Report_FormatRow : global::System.Data.DataRow {
         
-        private Report_FormatDataTable tableReport_Format;
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public int Headname_Blue {
             get {

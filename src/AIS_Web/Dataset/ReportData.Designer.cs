@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace AIS_Web.Dataset {
     
     
     public partial class ReportData : global::System.Data.DataSet {
@@ -992,6 +991,5 @@ namespace AIS_Web.Dataset {
             }
         }
     }
-}
 
 #pragma warning restore 1591

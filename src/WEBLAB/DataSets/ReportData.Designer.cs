@@ -1,4 +1,3 @@
-namespace WEBLAB.DataSets {
     
     
     /// <summary>
@@ -1097,4 +1096,3 @@ namespace WEBLAB.DataSets {
             return type;
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace WebLabMaster.Reporting {
     
     
     /// <summary>
@@ -933,6 +932,5 @@ namespace WebLabMaster.Reporting {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,0 +1,9 @@
+namespace AISWebCommon.AisControls
+{
+    /// <summary>
+    /// The application's label control.
+    /// </summary>
+    public class AisLabel : System.Web.UI.WebControls.Label
+    {
+    }
+}
