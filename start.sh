@@ -13,7 +13,7 @@ trap 'kill $(jobs -p) 2>/dev/null; wait; rm -rf "$run"' EXIT
 trap 'exit 0' INT TERM
 sed -e "s|@PORT@|$PORT|g" -e "s|@FASTCGI_PORT@|$FASTCGI_PORT|g" -e "s|@SITE@|$SITE|g" -e "s|@RUN@|$run|g" \
     "$root/nginx.conf" > "$run/nginx.conf"
-MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" &
+fastcgi-mono-server4 /applications=/:"$SITE" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" &
 nginx -e stderr -p "$run" -c "$run/nginx.conf" &
 echo "WebLabMaster: http://127.0.0.1:$PORT/"
 wait -n

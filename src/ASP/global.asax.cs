@@ -38,13 +38,13 @@ namespace ASP
             Session["labdbpaht"] = null;
             // The flag is shared by all sessions, so the most recent session start decides its
             // value; when neither file exists, it keeps its previous value.
-            if (System.IO.File.Exists(Server.MapPath("~") + "\\StartDebug.txt"))
+            if (System.IO.File.Exists(System.IO.Path.Combine(Server.MapPath("~"), "StartDebug.txt")))
             {
                 Common.ISINDEBUGMODE = true;
             }
             // This is checked after StartDebug.txt, so debug mode ends up off when both files
             // exist.
-            if (System.IO.File.Exists(Server.MapPath("~") + "\\EndDebug.txt"))
+            if (System.IO.File.Exists(System.IO.Path.Combine(Server.MapPath("~"), "EndDebug.txt")))
             {
                 Common.ISINDEBUGMODE = false;
             }

@@ -11,7 +11,7 @@ using Xunit;
 // probe page that shows the debug flag is added; stops it by process id when the tests are done.
 public class SiteHost : IDisposable
 {
-    public readonly string Site = Path.Combine(Path.GetTempPath(), "weblab-site-" + Guid.NewGuid().ToString("N"));
+    public readonly string Site = Path.Combine(Path.GetTempPath(), "weblab site-" + Guid.NewGuid().ToString("N"));
     public readonly string Url;
     readonly Process start;
     readonly StringBuilder log = new StringBuilder();
