@@ -3,13 +3,13 @@
 public partial class ReportData : global::System.Data.DataSet {
     public partial class Report_TableDataTable : global::System.Data.TypedTableBase<Report_TableRow> {
         
-        private Report_TableRowChangeEventHandler l;
+        private Report_TableRowChangeEventHandler rowChanging;
         
-        private Report_TableRowChangeEventHandler m;
+        private Report_TableRowChangeEventHandler rowChanged;
         
-        private Report_TableRowChangeEventHandler n;
+        private Report_TableRowChangeEventHandler rowDeleting;
         
-        private Report_TableRowChangeEventHandler o;
+        private Report_TableRowChangeEventHandler rowDeleted;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
@@ -221,32 +221,32 @@ public partial class ReportData : global::System.Data.DataSet {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
             base.OnRowChanged(e);
-            if ((this.m != null)) {
-                this.m(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
+            if ((this.rowChanged != null)) {
+                this.rowChanged(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
             base.OnRowChanging(e);
-            if ((this.l != null)) {
-                this.l(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
+            if ((this.rowChanging != null)) {
+                this.rowChanging(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
             base.OnRowDeleted(e);
-            if ((this.o != null)) {
-                this.o(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
+            if ((this.rowDeleted != null)) {
+                this.rowDeleted(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
             }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
             base.OnRowDeleting(e);
-            if ((this.n != null)) {
-                this.n(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
+            if ((this.rowDeleting != null)) {
+                this.rowDeleting(this, new Report_TableRowChangeEvent(((Report_TableRow)(e.Row)), e.Action));
             }
         }
         

@@ -135,33 +135,33 @@ public partial class ReportData : System.Data.DataSet
             // Handlers are added and removed under a lock on this table, so concurrent subscribers
             // do not lose each other's delegates.
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { this.l += value; }
+            add { this.rowChanging += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { this.l -= value; }
+            remove { this.rowChanging -= value; }
         }
 
         public event Report_TableRowChangeEventHandler Report_TableRowChanged
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { this.m += value; }
+            add { this.rowChanged += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { this.m -= value; }
+            remove { this.rowChanged -= value; }
         }
 
         public event Report_TableRowChangeEventHandler Report_TableRowDeleting
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { this.n += value; }
+            add { this.rowDeleting += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { this.n -= value; }
+            remove { this.rowDeleting -= value; }
         }
 
         public event Report_TableRowChangeEventHandler Report_TableRowDeleted
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            add { this.o += value; }
+            add { this.rowDeleted += value; }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-            remove { this.o -= value; }
+            remove { this.rowDeleted -= value; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
